@@ -1,0 +1,305 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using System.Management;
+
+namespace usbport_query
+{
+    class Globol
+    {
+       public static int n_progress = 0;
+       public static int MAGIC_NUM = 0x55aa;
+    }
+    public class Form1 : Form
+    {
+       Parser._PrinterConfig PrintConfig;
+       Parser._USBS sUSBSet;
+        private System.Windows.Forms.Label label_error;
+        Parser parser = new Parser();
+        public bool changeCurrentDevice = false;
+        public string currentDevice = "";
+        /// <summary>
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        public Form1()
+        {
+            //
+            // Required for Windows Form Designer support
+            //
+            InitializeComponent();
+        }
+        
+        private void start_btn_Click(object sender, EventArgs e)
+        {
+        }
+        public void USBinfoStart()
+        {
+            string a, ua;
+            // The arrays below are sized by this count; it comes from a separate Win32_USBHub
+            // query, so a device plugged in between the two queries can make the sizes disagree.
+            int printerCNT = printerCounts();
+            Parser._USBS sUSBS = new Parser._USBS(printerCNT);
+
+            Parser p = new Parser();
+            int i = 0;
+            bool start_system = false;
+
+
+            String cPath = "";
+            String ssFile = "";
+            Object OcPath = cPath;
+            Object OssFile = ssFile;
+            IntPtr pVoid = IntPtr.Zero;
+            char[] ppBuffer = new char[1024];
+            int ss = 0;
+
+            p.printer = 0;
+            
+
+            PrintConfig = new Parser._PrinterConfig();
+            
+
+            ManagementObjectCollection usbSearcher;
+            using (ManagementObjectSearcher hSearcher = new ManagementObjectSearcher("Select * From Win32_USBHub"))
+            {
+                usbSearcher = hSearcher.Get();
+            }
+
+            String[] Dep = new String[printerCNT];
+            String[] ptchar = new String[printerCNT];
+            String[][] ptchar1 = new String[printerCNT][];
+            i = 0;
+             p.previousPrinterCount = printerCNT;
+            try
+            {
+                ManagementObjectSearcher usbcSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_USBControllerDevice");
+                int n_start = 0;
+                foreach (ManagementObject usbController in usbcSearcher.Get())
+                {
+                    // Win32_USBControllerDevice lists a device right after its parent, so a
+                    // matching vendor entry only sets start_system and the next row is parsed as
+                    // its child interface.
+                    string Dependent = usbController["Dependent"].ToString();
+                    if (start_system == true)
+                    {
+                        USBSetup u = new USBSetup(printerCNT);
+                        // n_start was already incremented when the vendor entry was found, so
+                        // n_start - 1 addresses that printer's slot.
+                        ptchar1[n_start-1] = new string[2];
+                        String[] vv = Dependent.Split('\\');
+                        // Splitting the child Dependent string on backslashes puts the serial
+                        // number at index 6; a differently shaped path throws
+                        // IndexOutOfRangeException, which the ManagementException handler does not
+                        // catch.
+                        ptchar[n_start - 1] = vv[6];
+                        ptchar1[n_start - 1][0] = vv[6]; //serial_number
+                        String[] vidpid = vv[8].Split('&');
+                        // The fourth '&' part of segment 8 is kept as the product id, with the
+                        // trailing quote of the WMI path stripped off.
+                        String str6 = vidpid[3].Trim(new char[] { '\"' });
+                        ptchar1[n_start - 1][1] = str6;
+                        start_system = false;
+                       
+                        sUSBS.printerInfo[n_start - 1][0] = ptchar1[n_start - 1][0];
+                        sUSBS.printerInfo[n_start - 1][1] = ptchar1[n_start - 1][1];
+                        sUSBS.printerInfo[n_start - 1][2] = Dep[n_start - 1];
+                        a = Parser.GetUSBInterfacePath(Dep[n_start - 1]);
+                        p.currentDevice = Dep[n_start - 1];
+                        p.changeCurrentDevice = true;
+
+                        u.getUSBPrinterInfo(printerCNT, sUSBS);
+                        sUSBSet = sUSBS;
+                    }
+
+                    // Vendor ids are matched anywhere in the Dependent string, so this can count
+                    // more rows than printerCounts did; Dep then overflows with
+                    // IndexOutOfRangeException.
+                    if (Dependent.Contains("1203") || Dependent.Contains("08a6") || Dependent.Contains("1bd8"))
+                    {
+                        
+                        String[] vv = Dependent.Split('\"');
+                        // Splitting on backslash yields empty entries between escaped pairs
+                        // ("\\\\"), so indexes 0, 2 and 4 are the real path segments, giving for
+                        // example USB\VID_xxxx&PID_yyyy\serial.
+                        String[] vx = vv[1].Split('\\', '\\');
+                        Dep[n_start] = vx[0] + "\\" + vx[2] + "\\" + vx[4];
+                      start_system = true;
+                        n_start++;
+                    }
+                }
+            }
+            catch (ManagementException ew)
+            {
+                System.Windows.Forms.MessageBox.Show("An error occurred while querying for WMI data: " + ew.Message);
+            }
+
+            // With more than one printer attached, this loop returns at the first vendor match,
+            // recording only the first device path as prevDevice when none was set before.
+            foreach (ManagementBaseObject usbs in usbSearcher)
+            {
+               
+
+                string test_double = (String)usbs.GetPropertyValue("DeviceID");
+
+                if (test_double != null)
+                {
+                    int idx = test_double.IndexOf("VID_");
+                    if (idx > 0)
+                    {
+
+                        
+                        {
+                            String str = test_double.Substring(idx + 4, 4);
+                            if (str.Equals("1203")|| str.Equals("08a6")|| str.Equals("1bd8"))
+                            {
+                                if (printerCNT > 1)
+                                {
+                                    if (p.prevDevice == "NONE")
+                                    {
+                                        if (Dep[p.printer] == null)
+                                        {
+                                            return;
+                                        }
+                                        p.prevDevice = Dep[p.printer];
+                                    }
+                                    return;
+                                }
+                            }
+                        }
+                    }
+                }
+
+            }
+        }
+        /// <summary>
+        /// Counts hubs whose DeviceID has one of the three vendor ids immediately after "VID_";
+        /// zero when none are connected.
+        /// </summary>
+        int printerCounts()
+        {
+            int printerCounter = 0;
+
+            IntPtr pVoid = IntPtr.Zero;
+            char[] ppBuffer = new char[1024];
+
+            ManagementObjectCollection usbSearcher;
+            using (ManagementObjectSearcher hSearcher = new ManagementObjectSearcher("Select * From Win32_USBHub"))
+            {
+                usbSearcher = hSearcher.Get();
+            }
+
+       
+            foreach (ManagementBaseObject usbs in usbSearcher)
+            {
+                string test_double = (String)usbs.GetPropertyValue("DeviceID");
+
+                if (test_double != null)
+                {
+                    int idx = test_double.IndexOf("VID_");
+                    // IndexOf returns -1 when "VID_" is absent; a match at position 0 is skipped
+                    // as well.
+                    if (idx > 0)
+                    {
+
+
+                        {
+                            // Takes the four hex digits after "VID_"; compared case-sensitively,
+                            // so an uppercase id such as "08A6" is not counted.
+                            String str = test_double.Substring(idx + 4, 4);
+                            if (str.Equals("1203") || str.Equals("08a6") || str.Equals("1bd8"))
+                            {
+
+                                printerCounter++;
+                            }
+                        }
+                    }
+                }
+
+            }
+            return printerCounter;
+        }
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            // USBinfoStart runs once here and again below, and printerCounts reruns the WMI query
+            // every time it is called, so the count may change between calls.
+            USBinfoStart();
+            if (printerCounts() > 0)
+            {
+                USBSetup u = new USBSetup(printerCounts(), sUSBSet);
+                USBinfoStart();
+               
+                u.getUSBPrinterInfo(printerCounts(), sUSBSet);
+                if (u.ShowDialog() == DialogResult.OK)
+                {
+                    sUSBSet = u.ans;
+                    parser.changeCurrentDevice = true;
+                    // Index 5 of printerInfo is read here, while USBinfoStart fills only indexes 0
+                    // to 2.
+                    parser.currentDevice = u.ans.printerInfo[u.printerIndex][5];
+                }
+                
+            }
+        }
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+
+          
+            }
+            base.Dispose(disposing);
+        }
+  
+       
+
+   
+        private void InitializeComponent()
+        {
+          
+            this.label_error = new System.Windows.Forms.Label();
+           
+           
+            this.SuspendLayout();
+            // 
+            // label_error
+            // 
+            this.label_error.AutoSize = true;
+            this.label_error.Font = new System.Drawing.Font("Microsoft Sans Serif", 22F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
+            this.label_error.Location = new System.Drawing.Point(24, 91);
+            this.label_error.Name = "label_error";
+            this.label_error.Size = new System.Drawing.Size(316, 36);
+            this.label_error.TabIndex = 0;
+            this.label_error.Text = "No Detection of Printer";
+          
+            // 
+            // Form1
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(368, 255);
+            this.Controls.Add(this.label_error);
+             
+           
+            this.Name = "Form1";
+            this.Text = "Main Screen";
+            this.Load += new System.EventHandler(this.Form1_Load); 
+          
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+
+        }
+      
+      
+
+    }
+}
