@@ -1,0 +1,41 @@
+using System;
+using System.ComponentModel;
+using Xunit;
+
+namespace usbport_query.Tests
+{
+    public class ParserTests
+    {
+        [Fact]
+        public void PrinterCountsCountsTheDevicesOfEachVendor()
+        {
+            using (new UsbTree().Device("1-1", "1203", "A1", "Printer").Device("1-2", "1203", "A2", "Printer").Device("1-3", "1bd8", "B1", "Printer"))
+            {
+                Parser parser = new Parser();
+
+                Assert.Equal(2, parser.printerCounts("", "1203"));
+                Assert.Equal(1, parser.printerCounts("", "1BD8"));
+                Assert.Equal(0, parser.printerCounts("", "08A6"));
+            }
+        }
+
+        [Fact]
+        public void GetUSBInterfacePathGivesThePrintersDevicePath()
+        {
+            using (new UsbTree().Device("1-1", "046d", "C1", "Mouse").Device("1-2", "1203", "A1", "Printer", 3))
+            {
+                Assert.Equal("/dev/usb/lp3", Parser.GetUSBInterfacePath(@"USB\VID_1203&PID_0001\A1"));
+            }
+        }
+
+        [Fact]
+        public void GetUSBInterfacePathRejectsAnEmptyOrUnknownId()
+        {
+            using (new UsbTree().Device("1-1", "1203", "A1", "Printer", 0))
+            {
+                Assert.Throws<ArgumentNullException>(() => Parser.GetUSBInterfacePath(""));
+                Assert.Throws<Win32Exception>(() => Parser.GetUSBInterfacePath(@"USB\VID_1203&PID_0001\A2"));
+            }
+        }
+    }
+}
