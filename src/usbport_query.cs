@@ -106,6 +106,7 @@ namespace usbport_query
                         sUSBS.printerInfo[n_start - 1][1] = ptchar1[n_start - 1][1];
                         sUSBS.printerInfo[n_start - 1][2] = Dep[n_start - 1];
                         a = Parser.GetUSBInterfacePath(Dep[n_start - 1]);
+                        sUSBS.printerInfo[n_start - 1][5] = a;
                         p.currentDevice = Dep[n_start - 1];
                         p.changeCurrentDevice = true;
 
@@ -113,10 +114,10 @@ namespace usbport_query
                         sUSBSet = sUSBS;
                     }
 
-                    // Vendor ids are matched anywhere in the Dependent string, so this can count
-                    // more rows than printerCounts did; Dep then overflows with
-                    // IndexOutOfRangeException.
-                    if (Dependent.Contains("1203") || Dependent.Contains("08a6") || Dependent.Contains("1bd8"))
+                    // Vendor ids are matched right after "VID_", as printerCounts matches them.
+                    int vidIdx = Dependent.IndexOf("VID_");
+                    String vid = vidIdx > 0 ? Dependent.Substring(vidIdx + 4, 4) : "";
+                    if (vid.Equals("1203", StringComparison.OrdinalIgnoreCase) || vid.Equals("08a6", StringComparison.OrdinalIgnoreCase) || vid.Equals("1bd8", StringComparison.OrdinalIgnoreCase))
                     {
                         
                         String[] vv = Dependent.Split('\"');
@@ -152,7 +153,7 @@ namespace usbport_query
                         
                         {
                             String str = test_double.Substring(idx + 4, 4);
-                            if (str.Equals("1203")|| str.Equals("08a6")|| str.Equals("1bd8"))
+                            if (str.Equals("1203", StringComparison.OrdinalIgnoreCase)|| str.Equals("08a6", StringComparison.OrdinalIgnoreCase)|| str.Equals("1bd8", StringComparison.OrdinalIgnoreCase))
                             {
                                 if (printerCNT > 1)
                                 {
@@ -205,10 +206,10 @@ namespace usbport_query
 
 
                         {
-                            // Takes the four hex digits after "VID_"; compared case-sensitively,
-                            // so an uppercase id such as "08A6" is not counted.
+                            // Takes the four hex digits after "VID_", compared without regard to
+                            // case, as Windows writes them in upper case.
                             String str = test_double.Substring(idx + 4, 4);
-                            if (str.Equals("1203") || str.Equals("08a6") || str.Equals("1bd8"))
+                            if (str.Equals("1203", StringComparison.OrdinalIgnoreCase) || str.Equals("08a6", StringComparison.OrdinalIgnoreCase) || str.Equals("1bd8", StringComparison.OrdinalIgnoreCase))
                             {
 
                                 printerCounter++;
@@ -235,8 +236,6 @@ namespace usbport_query
                 {
                     sUSBSet = u.ans;
                     parser.changeCurrentDevice = true;
-                    // Index 5 of printerInfo is read here, while USBinfoStart fills only indexes 0
-                    // to 2.
                     parser.currentDevice = u.ans.printerInfo[u.printerIndex][5];
                 }
                 

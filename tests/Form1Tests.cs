@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -46,6 +47,30 @@ namespace usbport_query.Tests
 
                 Assert.False(dialogOpened);
                 Assert.Equal("No Detection of Printer", shown);
+            }
+        }
+
+        [Theory]
+        [InlineData("button_ok", "/dev/usb/lp1")]
+        [InlineData("button_cancel", "")]
+        public void LoadListsThePrintersAndHandsTheChosenOneOn(string button, string device)
+        {
+            using (new UsbTree().Device("1-1", "1203", "A1", "Label Printer", 0).Device("1-2", "08a6", null, "Barcode Printer", 1).Device("1-3", "046d", "X1203", "Mouse"))
+            {
+                Form1 form = new Form1();
+                string[][] listed = null;
+
+                Run(form, dialog =>
+                {
+                    ListView printers = (ListView)dialog.Controls["listView_printer"];
+                    listed = printers.Items.Cast<ListViewItem>().Select(item => new[] { item.SubItems[0].Text, item.SubItems[1].Text }).ToArray();
+                    printers.Items[1].Selected = true;
+                    ((Button)dialog.Controls[button]).PerformClick();
+                }, shown => { });
+
+                Assert.Equal(new[] { new[] { "Label_Printer", "USB001" }, new[] { "Barcode_Printer", "USB002" } }, listed);
+                Parser parser = (Parser)typeof(Form1).GetField("parser", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                Assert.Equal(device, parser.currentDevice);
             }
         }
     }
