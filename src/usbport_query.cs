@@ -38,7 +38,7 @@ namespace usbport_query
         {
             string a, ua;
             // The arrays below are sized by this count; it comes from a separate Win32_USBHub
-            // query, so a device plugged in between the two queries can make the sizes disagree.
+            // query, so vendor rows beyond it in Win32_USBControllerDevice are skipped.
             int printerCNT = printerCounts();
             Parser._USBS sUSBS = new Parser._USBS(printerCNT);
 
@@ -80,8 +80,9 @@ namespace usbport_query
                 {
                     // Win32_USBControllerDevice lists a device right after its parent, so a
                     // matching vendor entry only sets start_system and the next row is parsed as
-                    // its child interface.
+                    // its child interface when it is a USBPRINT one.
                     string Dependent = usbController["Dependent"].ToString();
+                    start_system = start_system && Dependent.Contains("DeviceID=\"USBPRINT\\\\");
                     if (start_system == true)
                     {
                         USBSetup u = new USBSetup(printerCNT);
@@ -90,9 +91,7 @@ namespace usbport_query
                         ptchar1[n_start-1] = new string[2];
                         String[] vv = Dependent.Split('\\');
                         // Splitting the child Dependent string on backslashes puts the serial
-                        // number at index 6; a differently shaped path throws
-                        // IndexOutOfRangeException, which the ManagementException handler does not
-                        // catch.
+                        // number at index 6.
                         ptchar[n_start - 1] = vv[6];
                         ptchar1[n_start - 1][0] = vv[6]; //serial_number
                         String[] vidpid = vv[8].Split('&');
@@ -117,7 +116,7 @@ namespace usbport_query
                     // Vendor ids are matched right after "VID_", as printerCounts matches them.
                     int vidIdx = Dependent.IndexOf("VID_");
                     String vid = vidIdx > 0 ? Dependent.Substring(vidIdx + 4, 4) : "";
-                    if (vid.Equals("1203", StringComparison.OrdinalIgnoreCase) || vid.Equals("08a6", StringComparison.OrdinalIgnoreCase) || vid.Equals("1bd8", StringComparison.OrdinalIgnoreCase))
+                    if (n_start < printerCNT && (vid.Equals("1203", StringComparison.OrdinalIgnoreCase) || vid.Equals("08a6", StringComparison.OrdinalIgnoreCase) || vid.Equals("1bd8", StringComparison.OrdinalIgnoreCase)))
                     {
                         
                         String[] vv = Dependent.Split('\"');

@@ -73,5 +73,24 @@ namespace usbport_query.Tests
                 Assert.Equal(device, parser.currentDevice);
             }
         }
+
+        [Fact]
+        public void LoadPassesOverAVendorDeviceWithoutAPrinterInterface()
+        {
+            using (new UsbTree().Device("1-1", "1203", "A1", "Card Reader").Device("1-2", "08a6", "B1", "Barcode Printer", 1))
+            {
+                Form1 form = new Form1();
+
+                Run(form, dialog =>
+                {
+                    ListView printers = (ListView)dialog.Controls["listView_printer"];
+                    printers.Items.Cast<ListViewItem>().Single(item => item.Text == "Barcode_Printer").Selected = true;
+                    ((Button)dialog.Controls["button_ok"]).PerformClick();
+                }, shown => { });
+
+                Parser parser = (Parser)typeof(Form1).GetField("parser", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                Assert.Equal("/dev/usb/lp1", parser.currentDevice);
+            }
+        }
     }
 }
