@@ -21,5 +21,16 @@ namespace usbport_query.Tests
 
             Assert.Empty(wrong);
         }
+
+        [Fact]
+        public void EachTabHasItsOwnTitleInEveryLanguage()
+        {
+            Language language = new Language();
+            string[][] tabs = { language.TabPrintreConfigStr, language.TabSheet2Str, language.TabSheet3Str, language.TabSheet4Str };
+
+            string[] repeated = language.ComboBoxLanguageStr.Where((name, i) => tabs.Select(tab => tab[i]).Distinct().Count() != tabs.Length).ToArray();
+
+            Assert.Empty(repeated);
+        }
     }
 }
