@@ -187,25 +187,25 @@ namespace usbport_query
             internal sbyte EvtChar;
             private ushort wReserved1;
 
-            public int fBinary;
-            public int fParity;
-            public int fOutxCtsFlow;
-            public int fOutxDsrFlow;
+            public static int fBinary;
+            public static int fParity;
+            public static int fOutxCtsFlow;
+            public static int fOutxDsrFlow;
 
-            public BitVector32.Section fDtrControl;
+            public static BitVector32.Section fDtrControl;
 
-            public int fDsrSensitivity;
-            public int fTXContinueOnXoff;
-            public int fOutX;
-            public int fInX;
-            public int fErrorChar;
-            public int fNull;
+            public static int fDsrSensitivity;
+            public static int fTXContinueOnXoff;
+            public static int fOutX;
+            public static int fInX;
+            public static int fErrorChar;
+            public static int fNull;
 
-            public BitVector32.Section fRtsControl;
+            public static BitVector32.Section fRtsControl;
 
-            public int fAbortOnError;
+            public static int fAbortOnError;
 
-            public Dcb()
+            static Dcb()
             {
                 fBinary = BitVector32.CreateMask();
                 fParity = BitVector32.CreateMask(fBinary);
@@ -426,7 +426,7 @@ namespace usbport_query
             End = 2,
         }
 
-        public enum Parity
+        public enum Parity : byte
         {
             None = 0,
             Odd = 1,
@@ -443,7 +443,7 @@ namespace usbport_query
             Toggle = 3
         }
 
-        public enum StopBits
+        public enum StopBits : byte
         {
             One = 0,
             One5 = 1,

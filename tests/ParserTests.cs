@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Runtime.InteropServices;
 using Xunit;
 
 namespace usbport_query.Tests
@@ -35,6 +36,25 @@ namespace usbport_query.Tests
             {
                 Assert.Throws<ArgumentNullException>(() => Parser.GetUSBInterfacePath(""));
                 Assert.Throws<Win32Exception>(() => Parser.GetUSBInterfacePath(@"USB\VID_1203&PID_0001\A2"));
+            }
+        }
+
+        [Fact]
+        public void DcbHasTheLayoutOfTheNativeDcb()
+        {
+            Parser.Dcb dcb = new Parser.Dcb { Binary = true, DtrControl = Parser.DtrControl.Handshake, RtsControl = Parser.RtsControl.Toggle };
+            IntPtr native = Marshal.AllocHGlobal(Marshal.SizeOf(typeof(Parser.Dcb)));
+            try
+            {
+                Marshal.StructureToPtr(dcb, native, false);
+
+                Assert.Equal(0x3021, Marshal.ReadInt32(native, 8));
+                Assert.Equal(new[] { 19, 20, 26, 28 }, new[] { (int)Marshal.OffsetOf(typeof(Parser.Dcb), "Parity"), (int)Marshal.OffsetOf(typeof(Parser.Dcb), "StopBits"),
+                    (int)Marshal.OffsetOf(typeof(Parser.Dcb), "wReserved1"), Marshal.SizeOf(typeof(Parser.Dcb)) });
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(native);
             }
         }
     }
