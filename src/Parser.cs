@@ -454,7 +454,7 @@ namespace usbport_query
         /// The caller must set DCBLength to the structure size before calling.
         /// </summary>
         [DllImport("kernel32.dll")]
-        public static extern bool SetCommState(IntPtr hFile, [In]ref Dcb lpDCB);
+        public static extern bool SetCommState(IntPtr hFile, [In] Dcb lpDCB);
 
         [DllImport("kernel32.dll", CharSet = CharSet.Auto, SetLastError = true)]
         public static extern UInt32 SetFilePointer(
@@ -464,7 +464,7 @@ namespace usbport_query
             [In] EMoveMethod fMoveMethod);
 
         [DllImport("kernel32.dll")]
-        public static extern bool GetCommState(IntPtr hFile, ref Dcb lpDCB);
+        public static extern bool GetCommState(IntPtr hFile, [In, Out] Dcb lpDCB);
 
         [DllImport("kernel32.dll")]
         public static extern bool PurgeComm(IntPtr hFile, uint dwFlags);
