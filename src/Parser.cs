@@ -800,7 +800,7 @@ namespace usbport_query
         private IntPtr OpenPort(int InterFace)
         {
             IntPtr handle = IntPtr.Zero;
-            string PortStr = string.Empty;
+            string PortStr = currentDevice;
             
             try
             {
