@@ -129,7 +129,7 @@ namespace usbport_query
         /// structure must stay valid until GetOverlappedResult reports completion.
         /// </summary>
         public const int ERROR_IO_PENDING = 997;
-        public const int INFINITE = 0xFFFF;
+        public const uint INFINITE = 0xFFFFFFFF;
 
         public const uint WAIT_FAILED = 0xFFFFFFFF;
         public const uint WAIT_OBJECT_0 = 0x00000000;
