@@ -74,8 +74,8 @@ namespace usbport_query
              p.previousPrinterCount = printerCNT;
             try
             {
-                ManagementObjectSearcher usbcSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_USBControllerDevice");
                 int n_start = 0;
+                using (ManagementObjectSearcher usbcSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_USBControllerDevice"))
                 foreach (ManagementObject usbController in usbcSearcher.Get())
                 {
                     // Win32_USBControllerDevice lists a device right after its parent, so a
@@ -111,6 +111,7 @@ namespace usbport_query
 
                         u.getUSBPrinterInfo(printerCNT, sUSBS);
                         sUSBSet = sUSBS;
+                        u.Dispose();
                     }
 
                     // Vendor ids are matched right after "VID_", as printerCounts matches them.
@@ -237,6 +238,7 @@ namespace usbport_query
                     parser.changeCurrentDevice = true;
                     parser.currentDevice = u.ans.printerInfo[u.printerIndex][5];
                 }
+                u.Dispose();
                 
             }
         }
