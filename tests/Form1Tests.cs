@@ -35,6 +35,12 @@ namespace usbport_query.Tests
             }
         }
 
+        /// <summary>The device that the form's own Parser holds as current.</summary>
+        private static string CurrentDevice(Form1 form)
+        {
+            return ((Parser)typeof(Form1).GetField("parser", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).currentDevice;
+        }
+
         [Fact]
         public void StartsWithNoPrinterAndNoDialog()
         {
@@ -69,8 +75,7 @@ namespace usbport_query.Tests
                 }, shown => { });
 
                 Assert.Equal(new[] { new[] { "Label_Printer", "USB001" }, new[] { "Barcode_Printer", "USB002" } }, listed);
-                Parser parser = (Parser)typeof(Form1).GetField("parser", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-                Assert.Equal(device, parser.currentDevice);
+                Assert.Equal(device, CurrentDevice(form));
             }
         }
 
@@ -88,8 +93,7 @@ namespace usbport_query.Tests
                     ((Button)dialog.Controls["button_ok"]).PerformClick();
                 }, shown => { });
 
-                Parser parser = (Parser)typeof(Form1).GetField("parser", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-                Assert.Equal("/dev/usb/lp1", parser.currentDevice);
+                Assert.Equal("/dev/usb/lp1", CurrentDevice(form));
             }
         }
     }
