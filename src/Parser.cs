@@ -958,7 +958,7 @@ namespace usbport_query
             IntPtr hDevInfo = SetupDiGetClassDevs(GUID_DEVINTERFACE_USBPRINT, SystemDeviceInstanceID, IntPtr.Zero, (uint)(DiGetClassFlags.DeviceInterface | DiGetClassFlags.Present));
 
             // A failed SetupDiGetClassDevs returns INVALID_HANDLE_VALUE, not zero.
-            if (hDevInfo.Equals(new IntPtr(-1)))
+            if (hDevInfo.Equals(new IntPtr(INVALID_HANDLE_VALUE)))
                 throw new Win32Exception();
 
             try

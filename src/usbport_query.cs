@@ -117,7 +117,7 @@ namespace usbport_query
                     // Vendor ids are matched right after "VID_", as printerCounts matches them.
                     int vidIdx = Dependent.IndexOf("VID_");
                     String vid = vidIdx > 0 ? Dependent.Substring(vidIdx + 4, 4) : "";
-                    if (n_start < printerCNT && (vid.Equals("1203", StringComparison.OrdinalIgnoreCase) || vid.Equals("08a6", StringComparison.OrdinalIgnoreCase) || vid.Equals("1bd8", StringComparison.OrdinalIgnoreCase)))
+                    if (n_start < printerCNT && (vid.Equals(Parser.SOLVOFEN_VENDOR_ID, StringComparison.OrdinalIgnoreCase) || vid.Equals(Parser.TEC_VENDOR_ID, StringComparison.OrdinalIgnoreCase) || vid.Equals(Parser.IMAGE_VENDOR_ID, StringComparison.OrdinalIgnoreCase)))
                     {
                         
                         String[] vv = Dependent.Split('\"');
@@ -153,7 +153,7 @@ namespace usbport_query
                         
                         {
                             String str = test_double.Substring(idx + 4, 4);
-                            if (str.Equals("1203", StringComparison.OrdinalIgnoreCase)|| str.Equals("08a6", StringComparison.OrdinalIgnoreCase)|| str.Equals("1bd8", StringComparison.OrdinalIgnoreCase))
+                            if (str.Equals(Parser.SOLVOFEN_VENDOR_ID, StringComparison.OrdinalIgnoreCase)|| str.Equals(Parser.TEC_VENDOR_ID, StringComparison.OrdinalIgnoreCase)|| str.Equals(Parser.IMAGE_VENDOR_ID, StringComparison.OrdinalIgnoreCase))
                             {
                                 if (printerCNT > 1)
                                 {
@@ -209,7 +209,7 @@ namespace usbport_query
                             // Takes the four hex digits after "VID_", compared without regard to
                             // case, as Windows writes them in upper case.
                             String str = test_double.Substring(idx + 4, 4);
-                            if (str.Equals("1203", StringComparison.OrdinalIgnoreCase) || str.Equals("08a6", StringComparison.OrdinalIgnoreCase) || str.Equals("1bd8", StringComparison.OrdinalIgnoreCase))
+                            if (str.Equals(Parser.SOLVOFEN_VENDOR_ID, StringComparison.OrdinalIgnoreCase) || str.Equals(Parser.TEC_VENDOR_ID, StringComparison.OrdinalIgnoreCase) || str.Equals(Parser.IMAGE_VENDOR_ID, StringComparison.OrdinalIgnoreCase))
                             {
 
                                 printerCounter++;
