@@ -749,21 +749,18 @@ namespace usbport_query
             /// </summary>
             public _USBS(int prnterCount)
             {
-                string[][] temp = new string[prnterCount][];
                 printerInfo = new string[prnterCount][];
                 for (int i = 0; i < prnterCount; i++)
                 {
-                    temp[i] = new string[6]; // 6 - max number of strings in printer info sting
+                    printerInfo[i] = new string[6]; // 6 - max number of strings in printer info sting
                 }
                 for (int i = 0; i < prnterCount; i++)
                 {
                     for (int j = 0; j < 6; j++)
                     {
-                        temp[i][j] = "";
+                        printerInfo[i][j] = "";
                     }
                 }
-                printerInfo = new string[prnterCount][];
-                printerInfo = temp;
             }
         }
 
@@ -825,8 +822,6 @@ namespace usbport_query
         public int printerCounts(string DevicePath, string VendorName)
         {
             int c=0;
-            IntPtr vHwnd= IntPtr.Zero;
-            char[] token = new char[1024];
             printer = 0;
             ManagementObjectCollection USBCollection;
             using (ManagementObjectSearcher searcher = new ManagementObjectSearcher("Select * From Win32_USBHub"))
@@ -1013,7 +1008,6 @@ namespace usbport_query
 
                     if (SetupDiGetDeviceInterfaceDetail(hDevInfo, ref deviceInterfaceData, pInterfaceDetail, requiredSize, out requiredSize, IntPtr.Zero) == 0)
                         throw new Win32Exception();
-                    long pDevicePathIntPtr = pInterfaceDetail.ToInt64(); 
                     // With Pack = 1 the offset of DevicePath is 4, right after cbSize, on both
                     // architectures. The path is a null-terminated string that runs past the
                     // declared single char to the end of the buffer.
@@ -1021,7 +1015,7 @@ namespace usbport_query
 
                     // PtrToStringAuto copies the characters into a managed string, so the buffer
                     // can be freed in the finally block without invalidating the result.
-                    return Marshal.PtrToStringAuto(new IntPtr(pDevicePathIntPtr + pDevicePathOffset.ToInt64()));
+                    return Marshal.PtrToStringAuto(new IntPtr(pInterfaceDetail.ToInt64() + pDevicePathOffset.ToInt64()));
                 }
                 finally
                 {

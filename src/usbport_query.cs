@@ -36,24 +36,13 @@ namespace usbport_query
         }
         public void USBinfoStart()
         {
-            string a, ua;
             // The arrays below are sized by this count; it comes from a separate Win32_USBHub
             // query, so vendor rows beyond it in Win32_USBControllerDevice are skipped.
             int printerCNT = printerCounts();
             Parser._USBS sUSBS = new Parser._USBS(printerCNT);
 
             Parser p = new Parser();
-            int i = 0;
             bool start_system = false;
-
-
-            String cPath = "";
-            String ssFile = "";
-            Object OcPath = cPath;
-            Object OssFile = ssFile;
-            IntPtr pVoid = IntPtr.Zero;
-            char[] ppBuffer = new char[1024];
-            int ss = 0;
 
             p.printer = 0;
             
@@ -68,9 +57,6 @@ namespace usbport_query
             }
 
             String[] Dep = new String[printerCNT];
-            String[] ptchar = new String[printerCNT];
-            String[][] ptchar1 = new String[printerCNT][];
-            i = 0;
              p.previousPrinterCount = printerCNT;
             try
             {
@@ -83,29 +69,23 @@ namespace usbport_query
                     // its child interface when it is a USBPRINT one.
                     string Dependent = usbController["Dependent"].ToString();
                     start_system = start_system && Dependent.Contains("DeviceID=\"USBPRINT\\\\");
-                    if (start_system == true)
+                    if (start_system)
                     {
                         USBSetup u = new USBSetup(printerCNT);
                         // n_start was already incremented when the vendor entry was found, so
                         // n_start - 1 addresses that printer's slot.
-                        ptchar1[n_start-1] = new string[2];
                         String[] vv = Dependent.Split('\\');
                         // Splitting the child Dependent string on backslashes puts the serial
                         // number at index 6.
-                        ptchar[n_start - 1] = vv[6];
-                        ptchar1[n_start - 1][0] = vv[6]; //serial_number
+                        sUSBS.printerInfo[n_start - 1][0] = vv[6]; //serial_number
                         String[] vidpid = vv[8].Split('&');
                         // The fourth '&' part of segment 8 is kept as the product id, with the
                         // trailing quote of the WMI path stripped off.
-                        String str6 = vidpid[3].Trim(new char[] { '\"' });
-                        ptchar1[n_start - 1][1] = str6;
+                        sUSBS.printerInfo[n_start - 1][1] = vidpid[3].Trim('\"');
                         start_system = false;
                        
-                        sUSBS.printerInfo[n_start - 1][0] = ptchar1[n_start - 1][0];
-                        sUSBS.printerInfo[n_start - 1][1] = ptchar1[n_start - 1][1];
                         sUSBS.printerInfo[n_start - 1][2] = Dep[n_start - 1];
-                        a = Parser.GetUSBInterfacePath(Dep[n_start - 1]);
-                        sUSBS.printerInfo[n_start - 1][5] = a;
+                        sUSBS.printerInfo[n_start - 1][5] = Parser.GetUSBInterfacePath(Dep[n_start - 1]);
                         p.currentDevice = Dep[n_start - 1];
                         p.changeCurrentDevice = true;
 
@@ -124,7 +104,7 @@ namespace usbport_query
                         // Splitting on backslash yields empty entries between escaped pairs
                         // ("\\\\"), so indexes 0, 2 and 4 are the real path segments, giving for
                         // example USB\VID_xxxx&PID_yyyy\serial.
-                        String[] vx = vv[1].Split('\\', '\\');
+                        String[] vx = vv[1].Split('\\');
                         Dep[n_start] = vx[0] + "\\" + vx[2] + "\\" + vx[4];
                       start_system = true;
                         n_start++;
@@ -181,9 +161,6 @@ namespace usbport_query
         int printerCounts()
         {
             int printerCounter = 0;
-
-            IntPtr pVoid = IntPtr.Zero;
-            char[] ppBuffer = new char[1024];
 
             ManagementObjectCollection usbSearcher;
             using (ManagementObjectSearcher hSearcher = new ManagementObjectSearcher("Select * From Win32_USBHub"))
