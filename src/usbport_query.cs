@@ -42,7 +42,7 @@ namespace usbport_query
             Parser._USBS sUSBS = new Parser._USBS(printerCNT);
 
             Parser p = new Parser();
-            bool start_system = false;
+            bool expectPrinterInterface = false;
 
             p.printer = 0;
             
@@ -50,43 +50,43 @@ namespace usbport_query
             PrintConfig = new Parser._PrinterConfig();
             
 
-            ManagementObjectCollection usbSearcher;
-            using (ManagementObjectSearcher hSearcher = new ManagementObjectSearcher("Select * From Win32_USBHub"))
+            ManagementObjectCollection usbHubs;
+            using (ManagementObjectSearcher hubSearcher = new ManagementObjectSearcher("Select * From Win32_USBHub"))
             {
-                usbSearcher = hSearcher.Get();
+                usbHubs = hubSearcher.Get();
             }
 
-            String[] Dep = new String[printerCNT];
+            String[] deviceIds = new String[printerCNT];
              p.previousPrinterCount = printerCNT;
             try
             {
                 int n_start = 0;
-                using (ManagementObjectSearcher usbcSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_USBControllerDevice"))
-                foreach (ManagementObject usbController in usbcSearcher.Get())
+                using (ManagementObjectSearcher controllerDeviceSearcher = new ManagementObjectSearcher("SELECT * FROM Win32_USBControllerDevice"))
+                foreach (ManagementObject controllerDevice in controllerDeviceSearcher.Get())
                 {
                     // Win32_USBControllerDevice lists a device right after its parent, so a
-                    // matching vendor entry only sets start_system and the next row is parsed as
-                    // its child interface when it is a USBPRINT one.
-                    string Dependent = usbController["Dependent"].ToString();
-                    start_system = start_system && Dependent.Contains("DeviceID=\"USBPRINT\\\\");
-                    if (start_system)
+                    // matching vendor entry only sets expectPrinterInterface and the next row is
+                    // parsed as its child interface when it is a USBPRINT one.
+                    string Dependent = controllerDevice["Dependent"].ToString();
+                    expectPrinterInterface = expectPrinterInterface && Dependent.Contains("DeviceID=\"USBPRINT\\\\");
+                    if (expectPrinterInterface)
                     {
                         USBSetup u = new USBSetup(printerCNT);
                         // n_start was already incremented when the vendor entry was found, so
                         // n_start - 1 addresses that printer's slot.
-                        String[] vv = Dependent.Split('\\');
+                        String[] segments = Dependent.Split('\\');
                         // Splitting the child Dependent string on backslashes puts the serial
                         // number at index 6.
-                        sUSBS.printerInfo[n_start - 1][0] = vv[6]; //serial_number
-                        String[] vidpid = vv[8].Split('&');
+                        sUSBS.printerInfo[n_start - 1][0] = segments[6]; //serial_number
+                        String[] vidpid = segments[8].Split('&');
                         // The fourth '&' part of segment 8 is kept as the product id, with the
                         // trailing quote of the WMI path stripped off.
                         sUSBS.printerInfo[n_start - 1][1] = vidpid[3].Trim('\"');
-                        start_system = false;
+                        expectPrinterInterface = false;
                        
-                        sUSBS.printerInfo[n_start - 1][2] = Dep[n_start - 1];
-                        sUSBS.printerInfo[n_start - 1][5] = Parser.GetUSBInterfacePath(Dep[n_start - 1]);
-                        p.currentDevice = Dep[n_start - 1];
+                        sUSBS.printerInfo[n_start - 1][2] = deviceIds[n_start - 1];
+                        sUSBS.printerInfo[n_start - 1][5] = Parser.GetUSBInterfacePath(deviceIds[n_start - 1]);
+                        p.currentDevice = deviceIds[n_start - 1];
                         p.changeCurrentDevice = true;
 
                         u.getUSBPrinterInfo(printerCNT, sUSBS);
@@ -100,13 +100,13 @@ namespace usbport_query
                     if (n_start < printerCNT && (vid.Equals(Parser.SOLVOFEN_VENDOR_ID, StringComparison.OrdinalIgnoreCase) || vid.Equals(Parser.TEC_VENDOR_ID, StringComparison.OrdinalIgnoreCase) || vid.Equals(Parser.IMAGE_VENDOR_ID, StringComparison.OrdinalIgnoreCase)))
                     {
                         
-                        String[] vv = Dependent.Split('\"');
+                        String[] quoteParts = Dependent.Split('\"');
                         // Splitting on backslash yields empty entries between escaped pairs
                         // ("\\\\"), so indexes 0, 2 and 4 are the real path segments, giving for
                         // example USB\VID_xxxx&PID_yyyy\serial.
-                        String[] vx = vv[1].Split('\\');
-                        Dep[n_start] = vx[0] + "\\" + vx[2] + "\\" + vx[4];
-                      start_system = true;
+                        String[] pathSegments = quoteParts[1].Split('\\');
+                        deviceIds[n_start] = pathSegments[0] + "\\" + pathSegments[2] + "\\" + pathSegments[4];
+                      expectPrinterInterface = true;
                         n_start++;
                     }
                 }
@@ -118,35 +118,31 @@ namespace usbport_query
 
             // With more than one printer attached, this loop returns at the first vendor match,
             // recording only the first device path as prevDevice when none was set before.
-            foreach (ManagementBaseObject usbs in usbSearcher)
+            foreach (ManagementBaseObject usbHub in usbHubs)
             {
                
 
-                string test_double = (String)usbs.GetPropertyValue("DeviceID");
+                string deviceId = (String)usbHub.GetPropertyValue("DeviceID");
 
-                if (test_double != null)
+                if (deviceId != null)
                 {
-                    int idx = test_double.IndexOf("VID_");
+                    int idx = deviceId.IndexOf("VID_");
                     if (idx > 0)
                     {
-
-                        
+                        String vid = deviceId.Substring(idx + 4, 4);
+                        if (vid.Equals(Parser.SOLVOFEN_VENDOR_ID, StringComparison.OrdinalIgnoreCase)|| vid.Equals(Parser.TEC_VENDOR_ID, StringComparison.OrdinalIgnoreCase)|| vid.Equals(Parser.IMAGE_VENDOR_ID, StringComparison.OrdinalIgnoreCase))
                         {
-                            String str = test_double.Substring(idx + 4, 4);
-                            if (str.Equals(Parser.SOLVOFEN_VENDOR_ID, StringComparison.OrdinalIgnoreCase)|| str.Equals(Parser.TEC_VENDOR_ID, StringComparison.OrdinalIgnoreCase)|| str.Equals(Parser.IMAGE_VENDOR_ID, StringComparison.OrdinalIgnoreCase))
+                            if (printerCNT > 1)
                             {
-                                if (printerCNT > 1)
+                                if (p.prevDevice == "NONE")
                                 {
-                                    if (p.prevDevice == "NONE")
+                                    if (deviceIds[p.printer] == null)
                                     {
-                                        if (Dep[p.printer] == null)
-                                        {
-                                            return;
-                                        }
-                                        p.prevDevice = Dep[p.printer];
+                                        return;
                                     }
-                                    return;
+                                    p.prevDevice = deviceIds[p.printer];
                                 }
+                                return;
                             }
                         }
                     }
@@ -162,35 +158,31 @@ namespace usbport_query
         {
             int printerCounter = 0;
 
-            ManagementObjectCollection usbSearcher;
-            using (ManagementObjectSearcher hSearcher = new ManagementObjectSearcher("Select * From Win32_USBHub"))
+            ManagementObjectCollection usbHubs;
+            using (ManagementObjectSearcher hubSearcher = new ManagementObjectSearcher("Select * From Win32_USBHub"))
             {
-                usbSearcher = hSearcher.Get();
+                usbHubs = hubSearcher.Get();
             }
 
        
-            foreach (ManagementBaseObject usbs in usbSearcher)
+            foreach (ManagementBaseObject usbHub in usbHubs)
             {
-                string test_double = (String)usbs.GetPropertyValue("DeviceID");
+                string deviceId = (String)usbHub.GetPropertyValue("DeviceID");
 
-                if (test_double != null)
+                if (deviceId != null)
                 {
-                    int idx = test_double.IndexOf("VID_");
+                    int idx = deviceId.IndexOf("VID_");
                     // IndexOf returns -1 when "VID_" is absent; a match at position 0 is skipped
                     // as well.
                     if (idx > 0)
                     {
-
-
+                        // Takes the four hex digits after "VID_", compared without regard to
+                        // case, as Windows writes them in upper case.
+                        String vid = deviceId.Substring(idx + 4, 4);
+                        if (vid.Equals(Parser.SOLVOFEN_VENDOR_ID, StringComparison.OrdinalIgnoreCase) || vid.Equals(Parser.TEC_VENDOR_ID, StringComparison.OrdinalIgnoreCase) || vid.Equals(Parser.IMAGE_VENDOR_ID, StringComparison.OrdinalIgnoreCase))
                         {
-                            // Takes the four hex digits after "VID_", compared without regard to
-                            // case, as Windows writes them in upper case.
-                            String str = test_double.Substring(idx + 4, 4);
-                            if (str.Equals(Parser.SOLVOFEN_VENDOR_ID, StringComparison.OrdinalIgnoreCase) || str.Equals(Parser.TEC_VENDOR_ID, StringComparison.OrdinalIgnoreCase) || str.Equals(Parser.IMAGE_VENDOR_ID, StringComparison.OrdinalIgnoreCase))
-                            {
 
-                                printerCounter++;
-                            }
+                            printerCounter++;
                         }
                     }
                 }
