@@ -747,14 +747,14 @@ namespace usbport_query
             /// entries. A count of 0 gives an empty array, and a negative count throws
             /// OverflowException.
             /// </summary>
-            public _USBS(int prnterCount)
+            public _USBS(int printerCount)
             {
-                printerInfo = new string[prnterCount][];
-                for (int i = 0; i < prnterCount; i++)
+                printerInfo = new string[printerCount][];
+                for (int i = 0; i < printerCount; i++)
                 {
                     printerInfo[i] = new string[6]; // 6 - max number of strings in printer info sting
                 }
-                for (int i = 0; i < prnterCount; i++)
+                for (int i = 0; i < printerCount; i++)
                 {
                     for (int j = 0; j < 6; j++)
                     {
@@ -996,10 +996,10 @@ namespace usbport_query
                     // the second call fail.
                     switch (IntPtr.Size)
                     {
-                        case (4):
+                        case 4:
                             Marshal.WriteInt32(pInterfaceDetail, (4 + Marshal.SystemDefaultCharSize));
                             break;
-                        case (8):
+                        case 8:
                             Marshal.WriteInt32(pInterfaceDetail, 8);
                             break;
                         default:
